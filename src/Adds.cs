@@ -71,7 +71,7 @@ public class Adds : MonoBehaviour
 
     public void HideAdmobBannerAd()
     {
-        AdmobScript.Hidee();
+        AdmobScript.HideBanner();
     }
     public void ShowAdmobInterstitialAd()
     {

@@ -28,7 +28,7 @@ public class AdmobScript : MonoBehaviour
         Admob.Instance().showBannerRelative(AdSize.Banner, position, 0);
     }
 
-    public static void Hidee()
+    public static void HideBanner()
     {
         Admob.Instance().removeBanner();
     }
