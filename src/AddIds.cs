@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class AddIds : MonoBehaviour {
     // ChartBoost IDs
-    public const string ChartbostAppIdAndroid = "YOUR_CHARTBOOST_APP_ID";
+    public const string ChartboostAppIdAndroid = "YOUR_CHARTBOOST_APP_ID";
     /// <summary>
     /// These two are const, so callers compile the values in and need rebuilding after a change;
     /// the static fields below can be reassigned at runtime.
