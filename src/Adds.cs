@@ -4,10 +4,6 @@ using ChartboostSDK;
 
 public class Adds : MonoBehaviour
 {
-    public Adds()
-    {
-    }
-
     void Start()
     {
         // Keeps this object across scene loads so menu buttons in later scenes can still reach it.
